@@ -1,0 +1,37 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Bumper_Car_Ball_Scoreboard_Pro;
+using Bumper_Car_Ball_Scoreboard_Pro.My;
+using Microsoft.Win32;
+
+namespace Tests
+{
+	/// <summary>
+	/// Shared steps of the tests: a fresh option store with no saved options, and the scoreboard
+	/// loaded through the program's own default instances.
+	/// </summary>
+	internal static class TestHelp
+	{
+		internal const string ProgramName = "Bumper Car Ball Scoreboard Pro";
+
+		internal static void ResetOptions()
+		{
+			foreach (Form OpenForm in new Form[] { MyProject.Forms.frmOptions, MyProject.Forms.frmController, MyProject.Forms.frmShotClock, MyProject.Forms.frmScoreboard })
+			{
+				OpenForm.Dispose();
+			}
+			Registry.CurrentUser.DeleteSubKeyTree("Software\\" + ProgramName, false);
+			modScoreboard.SBOptions = new MD.Options.OptionStore();
+		}
+
+		/// <summary>
+		/// Runs frmScoreboard_Load as the window's Load event does, without showing the window.
+		/// </summary>
+		internal static frmScoreboard LoadScoreboard()
+		{
+			frmScoreboard Board = MyProject.Forms.frmScoreboard;
+			typeof(frmScoreboard).GetMethod("frmScoreboard_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, new object[] { Board, System.EventArgs.Empty });
+			return Board;
+		}
+	}
+}
