@@ -5,36 +5,6 @@ using MD.LED;
 using MD.Timing;
 namespace MD.Options
 {
-    public class OptionStore
-    {
-        public Keys this[string name] { get { return Keys.None; } }
-        public void KeyAdd(string name, Keys value) { }
-        public void ColorAdd(string name, Color value) { }
-        public void TextAdd(string name, string value) { }
-        public void PictureAdd(string name, string value) { }
-        public void SoundAdd(string name, string value) { }
-        public void TimeAdd(string name, TimeSpan value) { }
-        public void DigitTypeAdd(string name, LEDTypeEnum value) { }
-        public void ClockDirectionAdd(string name, TimeKeeper.CountDirectionEnum value) { }
-        public Color get_Color(string name) { return Color.Empty; }
-        public void set_Color(string name, Color value) { }
-        public string get_Text(string name) { return ""; }
-        public void set_Text(string name, string value) { }
-        public string get_Picture(string name) { return ""; }
-        public void set_Picture(string name, string value) { }
-        public string get_Sound(string name) { return ""; }
-        public void set_Sound(string name, string value) { }
-        public TimeSpan get_Time(string name) { return TimeSpan.Zero; }
-        public void set_Time(string name, TimeSpan value) { }
-        public LEDTypeEnum get_DigitType(string name) { return default; }
-        public void set_DigitType(string name, LEDTypeEnum value) { }
-        public TimeKeeper.CountDirectionEnum get_ClockDirection(string name) { return default; }
-        public void set_ClockDirection(string name, TimeKeeper.CountDirectionEnum value) { }
-        public void KeyDisallow(Keys key) { }
-        public void LoadFromRegistry(string programName) { }
-        public void SaveToRegistry(string programName) { }
-        public void Copy(ref OptionStore source) { }
-    }
     public class KeyTransfer { public KeyTransfer(ref OptionStore s) { } public void AddKeySelect(ref KeySelect c, ref string n) { } public void LoadFromStore(string s) { } public void LoadFromDefaults(string s) { } }
     public class ColorTransfer { public ColorTransfer(ref OptionStore s) { } public void AddColorSelect(ref ColorSelect c, ref string n) { } public void LoadFromStore(string s) { } public void LoadFromDefaults(string s) { } }
     public class TextTransfer { public TextTransfer(ref OptionStore s) { } public void AddTextSelect(ref TextSelect c, ref string n) { } public void LoadFromStore(string s) { } public void LoadFromDefaults(string s) { } }
