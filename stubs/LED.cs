@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 namespace MD.LED
 {
@@ -229,29 +230,31 @@ namespace MD.LED
             return new[] { new PointF(x1, y1), new PointF(x1 + H, y1 + H), new PointF(x1 + H, y2 - H), new PointF(x1, y2), new PointF(x1 - H, y2 - H), new PointF(x1 - H, y1 + H) };
         }
 
-        /// <summary>Draws the character in FontDigitFont's family, as large as fits the cell.</summary>
+        /// <summary>
+        /// Draws the character in FontDigitFont's family, its outline scaled to the cell's height
+        /// (and narrowed to its width when too wide), centred in the cell.
+        /// </summary>
         private void DrawFontDigit(Graphics g, char digit, RectangleF cell)
         {
             FontFamily Family = (m_FontDigitFont ?? Font).FontFamily;
-            string Character = digit.ToString();
-            using (StringFormat Format = new StringFormat(StringFormat.GenericTypographic))
+            using (GraphicsPath Outline = new GraphicsPath())
             using (SolidBrush Brush = new SolidBrush(ForeColor))
             {
-                Format.Alignment = StringAlignment.Center;
-                Format.LineAlignment = StringAlignment.Center;
-                float Size = cell.Height;
-                using (Font Trial = new Font(Family, Size, FontStyle.Regular, GraphicsUnit.Pixel))
+                Outline.AddString(digit.ToString(), Family, (int)FontStyle.Regular, 100f, PointF.Empty, StringFormat.GenericTypographic);
+                RectangleF Bounds = Outline.GetBounds();
+                if (Bounds.Width <= 0 || Bounds.Height <= 0)
                 {
-                    SizeF Measured = g.MeasureString(Character, Trial, PointF.Empty, Format);
-                    if (Measured.Width > cell.Width)
-                    {
-                        Size = Size * cell.Width / Measured.Width;
-                    }
+                    return;
                 }
-                using (Font DigitFont = new Font(Family, Math.Max(1f, Size), FontStyle.Regular, GraphicsUnit.Pixel))
+                float Scale = Math.Min(cell.Height / Bounds.Height, cell.Width / Bounds.Width);
+                using (Matrix Fit = new Matrix())
                 {
-                    g.DrawString(Character, DigitFont, Brush, cell, Format);
+                    Fit.Translate(cell.X + (cell.Width - Bounds.Width * Scale) / 2f, cell.Y + (cell.Height - Bounds.Height * Scale) / 2f);
+                    Fit.Scale(Scale, Scale);
+                    Fit.Translate(-Bounds.X, -Bounds.Y);
+                    Outline.Transform(Fit);
                 }
+                g.FillPath(Brush, Outline);
             }
         }
     }
