@@ -335,10 +335,10 @@ namespace MD.Options
                 }
                 if (Left > m_LabelWidth)
                 {
-                    m_Separators[Separator].SetBounds(Left, 0, 8, Height);
+                    m_Separators[Separator].SetBounds(Left, 0, 10, Height);
                     m_Separators[Separator].Visible = true;
                     Separator++;
-                    Left += 8;
+                    Left += 10;
                 }
                 m_Boxes[Part].SetBounds(Left, 0, (int)m_BoxWidths[Part], Height);
                 Left += (int)m_BoxWidths[Part];

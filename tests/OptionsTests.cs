@@ -1,0 +1,216 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Bumper_Car_Ball_Scoreboard_Pro;
+using Bumper_Car_Ball_Scoreboard_Pro.My;
+using Microsoft.VisualBasic;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The options dialog as the program opens it over the loaded scoreboard: selectors changed as a
+	/// user would, then OK or Cancel through their click handlers.
+	/// </summary>
+	public class OptionsTests
+	{
+		private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		/// <summary>
+		/// Shown without ShowDialog, so its Load runs and Close raises FormClosed as in the program.
+		/// </summary>
+		private static frmOptions OpenOptions()
+		{
+			frmOptions Options = MyProject.Forms.frmOptions;
+			Options.Show();
+			return Options;
+		}
+
+		/// <summary>
+		/// OK as ShowOptions takes it: the dialog copies and saves, then the scoreboard applies.
+		/// </summary>
+		private static void PressOk(frmOptions Options, frmScoreboard Board)
+		{
+			Call(Options, "btnOk_Click", Options, EventArgs.Empty);
+			Call(Board, "ApplyOptions");
+		}
+
+		private static object Call(object Target, string Method, params object[] Arguments)
+		{
+			Type OnType = Target.GetType();
+			while (OnType.GetMethod(Method, Hidden) == null)
+			{
+				OnType = OnType.BaseType;
+			}
+			return OnType.GetMethod(Method, Hidden).Invoke(Target, Arguments);
+		}
+
+		private static T Field<T>(object Target, string Name)
+		{
+			return (T)Target.GetType().GetField(Name, Hidden).GetValue(Target);
+		}
+
+		private static T Inner<T>(Control Select) where T : Control
+		{
+			return Select.Controls.OfType<T>().First();
+		}
+
+		/// <summary>
+		/// A click on the key box, then the key pressed in it.
+		/// </summary>
+		private static void PressKeyIn(MD.Options.KeySelect Select, Keys Key)
+		{
+			TextBox Box = Inner<TextBox>(Select);
+			Call(Box, "OnClick", EventArgs.Empty);
+			Call(Box, "OnKeyDown", new KeyEventArgs(Key));
+		}
+
+		/// <summary>
+		/// Acts on the modal dialog of the given title once it is up.
+		/// </summary>
+		private static Timer WhenDialogShows(string Title, Action<Form> Act)
+		{
+			Timer Wait = new Timer { Interval = 100 };
+			Wait.Tick += (sender, e) =>
+			{
+				Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(Open => Open.Text == Title);
+				if (Dialog != null)
+				{
+					Wait.Stop();
+					Act(Dialog);
+				}
+			};
+			Wait.Start();
+			return Wait;
+		}
+
+		[Fact]
+		public void OkBringsTeamNameAndColourToScoreboard()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
+			// The colour page, its Change button, and in the colour dialog a swatch of its palette, then its OK.
+			using (WhenDialogShows("Color", Dialog =>
+			{
+				Control Swatch = Dialog.Controls.Cast<Control>().SelectMany(Part => Part.Controls.Cast<Control>()).First(Part => Part.GetType().Name == "SmallColorControl" && Part.Location == new System.Drawing.Point(175, 84));
+				Call(Swatch, "OnClick", EventArgs.Empty);
+				Dialog.Controls.OfType<Button>().First(Part => Part.Text == "OK").PerformClick();
+			}))
+			{
+				Options.TabControl1.SelectedTab = (TabPage)Options.csTeamNameHome.Parent;
+				Inner<Button>(Options.csTeamNameHome).PerformClick();
+			}
+			int Chosen = Options.csTeamNameHome.SelectedColor.ToArgb();
+			Assert.NotEqual(System.Drawing.Color.Red.ToArgb(), Chosen);
+			PressOk(Options, Board);
+			Assert.Equal("TIGERS", Board.lblTeamNameHome.Text);
+			Assert.Equal("TIGERS", MyProject.Forms.frmController.lblTeamNameHome.Text);
+			Assert.Equal(Chosen, Board.lblTeamNameHome.ForeColor.ToArgb());
+		}
+
+		[Fact]
+		public void OkSavesOptionsThatComeBackAtNextStart()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			Inner<TextBox>(Options.tsTeamNameVisitor).Text = "LIONS";
+			// Its boxes are hours, minutes and seconds.
+			Options.tsPeriodLength.Controls.OfType<NumericUpDown>().ElementAt(1).Value = 20;
+			PressOk(Options, Board);
+			// A new start: fresh windows and a fresh store, loaded from the registry.
+			foreach (Form OpenForm in new Form[] { MyProject.Forms.frmController, MyProject.Forms.frmShotClock, Board })
+			{
+				OpenForm.Dispose();
+			}
+			modScoreboard.SBOptions = new MD.Options.OptionStore();
+			Board = TestHelp.LoadScoreboard();
+			Assert.Equal("LIONS", Board.lblTeamNameVisitor.Text);
+			Assert.Equal(new TimeSpan(0, 20, 0), modScoreboard.SBOptions.get_Time("PeriodLength"));
+		}
+
+		[Fact]
+		public void CancelLeavesOptionsAsTheyWere()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
+			PressKeyIn(Options.ksNewGame, Keys.A);
+			Call(Options, "btnCancel_Click", Options, EventArgs.Empty);
+			Assert.Equal("RED", modScoreboard.SBOptions.get_Text("TeamNameHome"));
+			Assert.Equal(Keys.N, modScoreboard.SBOptions["NewGame"]);
+			Options = OpenOptions();
+			Assert.Equal("RED", Options.tsTeamNameHome.Text);
+			Options.Close();
+		}
+
+		[Fact]
+		public void ReboundKeyScoresWithTheNewKey()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			PressKeyIn(Options.ksHomeScorePlus1, Keys.A);
+			Assert.Equal("A", Inner<TextBox>(Options.ksHomeScorePlus1).Text);
+			PressOk(Options, Board);
+			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.A));
+			Assert.Equal(1, Conversion.Val(Board.hScoreH.Value));
+			// The old key no longer scores.
+			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.Insert));
+			Assert.Equal(1, Conversion.Val(Board.hScoreH.Value));
+		}
+
+		[Fact]
+		public void DisallowedKeyIsRefusedWithAMessage()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			bool Refused = false;
+			using (WhenDialogShows("Key Not Allowed", Message => { Refused = true; Message.Close(); }))
+			{
+				PressKeyIn(Options.ksHomeScorePlus1, Keys.F2);
+			}
+			Assert.True(Refused);
+			Assert.Equal(Keys.Insert, Options.ksHomeScorePlus1.KeyCode);
+			PressOk(Options, Board);
+			Assert.Equal(Keys.Insert, modScoreboard.SBOptions["HomeScorePlus1"]);
+		}
+
+		/// <summary>
+		/// The reset-all buttons ask first; this takes the transfers' reset behind their Yes.
+		/// </summary>
+		[Fact]
+		public void ResetAllPutsTheDefaultsBack()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			modScoreboard.SBOptions.set_Text("TeamNameHome", "TIGERS");
+			modScoreboard.SBOptions.set_Color("TeamNameHome", System.Drawing.Color.Blue);
+			frmOptions Options = OpenOptions();
+			Field<MD.Options.TextTransfer>(Options, "TextT").LoadFromDefaults("");
+			Field<MD.Options.ColorTransfer>(Options, "ColorT").LoadFromDefaults("");
+			Assert.Equal("RED", Options.tsTeamNameHome.Text);
+			PressOk(Options, Board);
+			Assert.Equal("RED", Board.lblTeamNameHome.Text);
+			Assert.Equal(System.Drawing.Color.Red.ToArgb(), Board.lblTeamNameHome.ForeColor.ToArgb());
+		}
+
+		[Fact]
+		public void ClockDirectionAndDigitTypeChoicesReachTheOptions()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			frmOptions Options = OpenOptions();
+			Inner<ComboBox>(Options.dirClockDirection).SelectedItem = "Up";
+			Inner<ComboBox>(Options.dsDigitType).SelectedItem = "Font";
+			PressOk(Options, Board);
+			Assert.Equal(MD.Timing.TimeKeeper.CountDirectionEnum.Up, modScoreboard.SBOptions.get_ClockDirection("ClockDirection"));
+			Assert.Equal(MD.LED.LEDTypeEnum.Font, modScoreboard.SBOptions.get_DigitType("DigitType"));
+		}
+	}
+}
