@@ -92,10 +92,12 @@ namespace Tests
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			frmOptions Options = OpenOptions();
 			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
-			// The colour page, its Change button, and in the colour dialog a swatch of its palette, then its OK.
+			// On the colour page, its Change button; in Mono's colour dialog, a swatch of the palette
+			// (a purple), then the dialog's OK.
 			using (WhenDialogShows("Color", Dialog =>
 			{
-				Control Swatch = Dialog.Controls.Cast<Control>().SelectMany(Part => Part.Controls.Cast<Control>()).First(Part => Part.GetType().Name == "SmallColorControl" && Part.Location == new System.Drawing.Point(175, 84));
+				Control Swatch = Dialog.Controls.Cast<Control>().SelectMany(Part => Part.Controls.Cast<Control>())
+					.First(Part => Part.GetType().Name == "SmallColorControl" && Part.Location == new System.Drawing.Point(175, 84));
 				Call(Swatch, "OnClick", EventArgs.Empty);
 				Dialog.Controls.OfType<Button>().First(Part => Part.Text == "OK").PerformClick();
 			}))
