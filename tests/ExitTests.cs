@@ -1,7 +1,5 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
-using Bumper_Car_Ball_Scoreboard_Pro.My;
 using Xunit;
 
 namespace Tests
@@ -9,7 +7,7 @@ namespace Tests
 	public class ExitTests
 	{
 		[Fact]
-		public void ClosingAsksAndOnlyYesLetsTheWindowClose()
+		public void ClosingAsksAndNoKeepsTheWindow()
 		{
 			TestHelp.ResetOptions();
 			frmScoreboard Board = TestHelp.LoadScoreboard();
@@ -17,10 +15,32 @@ namespace Tests
 			TestHelp.AnswerMessageBox(DialogResult.No);
 			Board.CloseScoreboard(ref Closing);
 			Assert.True(Closing.Cancel);
-			Closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
-			TestHelp.AnswerMessageBox(DialogResult.Yes);
-			Board.CloseScoreboard(ref Closing);
+		}
+
+		/// <summary>
+		/// The Yes is given inside a message loop of its own, so the program's exit ends that loop
+		/// and no other; a loop still running after three seconds means the program did not end.
+		/// </summary>
+		[Fact]
+		public void YesEndsTheProgram()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			FormClosingEventArgs Closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+			bool StillRunning = false;
+			Form Program = new Form();
+			Timer GiveUp = new Timer { Interval = 3000 };
+			GiveUp.Tick += (sender, e) => { StillRunning = true; Program.Close(); };
+			Program.Shown += (sender, e) =>
+			{
+				GiveUp.Start();
+				TestHelp.AnswerMessageBox(DialogResult.Yes);
+				Board.CloseScoreboard(ref Closing);
+			};
+			Application.Run(Program);
+			GiveUp.Dispose();
 			Assert.False(Closing.Cancel);
+			Assert.False(StillRunning);
 		}
 	}
 }

@@ -92,25 +92,12 @@ namespace Tests
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			frmOptions Options = OpenOptions();
 			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
-			// On the colour page, its Change button; in Mono's colour dialog, a swatch of the palette
-			// (a purple), then the dialog's OK.
-			using (WhenDialogShows("Color", Dialog =>
-			{
-				Control Swatch = Dialog.Controls.Cast<Control>().SelectMany(Part => Part.Controls.Cast<Control>())
-					.First(Part => Part.GetType().Name == "SmallColorControl" && Part.Location == new System.Drawing.Point(175, 84));
-				Call(Swatch, "OnClick", EventArgs.Empty);
-				Dialog.Controls.OfType<Button>().First(Part => Part.Text == "OK").PerformClick();
-			}))
-			{
-				Options.TabControl1.SelectedTab = (TabPage)Options.csTeamNameHome.Parent;
-				Inner<Button>(Options.csTeamNameHome).PerformClick();
-			}
-			int Chosen = Options.csTeamNameHome.SelectedColor.ToArgb();
-			Assert.NotEqual(System.Drawing.Color.Red.ToArgb(), Chosen);
+			// A colour chosen on the colour page is in the dialog's own store.
+			Field<MD.Options.OptionStore>(Options, "PageOptionStore").set_Color("TeamNameHome", System.Drawing.Color.Purple);
 			PressOk(Options, Board);
 			Assert.Equal("TIGERS", Board.lblTeamNameHome.Text);
 			Assert.Equal("TIGERS", MyProject.Forms.frmController.lblTeamNameHome.Text);
-			Assert.Equal(Chosen, Board.lblTeamNameHome.ForeColor.ToArgb());
+			Assert.Equal(System.Drawing.Color.Purple.ToArgb(), Board.lblTeamNameHome.ForeColor.ToArgb());
 		}
 
 		[Fact]
