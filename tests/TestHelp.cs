@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
@@ -32,6 +33,29 @@ namespace Tests
 			frmScoreboard Board = MyProject.Forms.frmScoreboard;
 			typeof(frmScoreboard).GetMethod("frmScoreboard_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, new object[] { Board, System.EventArgs.Empty });
 			return Board;
+		}
+
+		/// <summary>
+		/// Acts on the next modal window (a dialog or a message box) once it is open, from a timer
+		/// that ticks in that window's own message loop, so a test does not hang on it.
+		/// </summary>
+		internal static void WhenModalOpens(Predicate<Form> match, Action<Form> action)
+		{
+			Timer Poll = new Timer();
+			Poll.Interval = 50;
+			Poll.Tick += (sender, e) =>
+			{
+				foreach (Form OpenForm in Application.OpenForms)
+				{
+					if (OpenForm.Modal && OpenForm.Visible && match(OpenForm))
+					{
+						Poll.Dispose();
+						action(OpenForm);
+						return;
+					}
+				}
+			};
+			Poll.Start();
 		}
 	}
 }
