@@ -4,12 +4,15 @@
 using System;
 using System.IO;
 using System.Media;
+using System.Threading;
 
 namespace MD.Common
 {
     public class PlaySound
     {
-        private readonly SoundPlayer m_oPlayer = new SoundPlayer();
+        // The player of the sound now playing; each play gets its own, so a loop that is stopped
+        // can tell that it is no longer the current one.
+        private volatile SoundPlayer m_oPlayer;
 
         public string SoundLocation { get; set; }
 
@@ -21,47 +24,75 @@ namespace MD.Common
         public void PlayOnce()
         {
             StopPlaying();
-            if (Load())
+            SoundPlayer Player = Load();
+            if (Player != null)
             {
-                m_oPlayer.Play();
+                m_oPlayer = Player;
+                Player.Play();
             }
         }
 
+        /// <summary>
+        /// The loop is run here rather than by SoundPlayer.PlayLooping, whose loop under Mono
+        /// does not always end on Stop (and never when there is no sound device).
+        /// </summary>
         public void PlayLooping()
         {
             StopPlaying();
-            if (Load())
+            SoundPlayer Player = Load();
+            if (Player != null)
             {
-                m_oPlayer.PlayLooping();
+                m_oPlayer = Player;
                 IsLooping = true;
+                Thread Loop = new Thread(() =>
+                {
+                    try
+                    {
+                        while (m_oPlayer == Player)
+                        {
+                            Player.PlaySync();
+                        }
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // Not a wave file: nothing to loop.
+                    }
+                });
+                Loop.IsBackground = true;
+                Loop.Start();
             }
         }
 
         public void StopPlaying()
         {
-            m_oPlayer.Stop();
+            SoundPlayer Player = m_oPlayer;
+            m_oPlayer = null;
             IsLooping = false;
+            if (Player != null)
+            {
+                Player.Stop();
+            }
         }
 
         /// <summary>
-        /// Loads the sound at SoundLocation. False when there is none, or when the file is missing
-        /// or is not a wave file.
+        /// A player loaded with the sound at SoundLocation; null when there is none, or when the
+        /// file is missing or cannot be read.
         /// </summary>
-        private bool Load()
+        private SoundPlayer Load()
         {
             if (string.IsNullOrEmpty(SoundLocation))
             {
-                return false;
+                return null;
             }
             try
             {
-                m_oPlayer.SoundLocation = SoundLocation;
-                m_oPlayer.Load();
-                return true;
+                SoundPlayer Player = new SoundPlayer(SoundLocation);
+                Player.Load();
+                return Player;
             }
             catch (Exception ex) when (ex is IOException || ex is InvalidOperationException || ex is UnauthorizedAccessException)
             {
-                return false;
+                return null;
             }
         }
     }

@@ -1,7 +1,8 @@
 // Stand-in for the Visual Basic Power Packs printing component
-// (Microsoft.VisualBasic.PowerPacks.Printing.PrintForm), which is not on this machine. It draws
-// the form's client area and prints it as one page through System.Drawing.Printing.PrintDocument,
-// with the printer settings given (landscape as the caller sets).
+// (Microsoft.VisualBasic.PowerPacks.Printing.PrintForm), which is not on this machine. It copies
+// the form's client area as shown on the screen and prints it as one page through
+// System.Drawing.Printing.PrintDocument, with the printer settings given (landscape as the caller
+// sets).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -34,7 +35,15 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
             using (Bitmap Image = new Bitmap(ClientArea.Width, ClientArea.Height))
             using (PrintDocument Document = new PrintDocument())
             {
-                form.DrawToBitmap(Image, ClientArea);
+                // The client area is copied from the screen, as it is shown: Mono's DrawToBitmap
+                // paints only the form's own background, not its controls. The form is redrawn
+                // first, so nothing the print dialog left on the screen is copied.
+                form.Refresh();
+                Application.DoEvents();
+                using (Graphics ImageGraphics = Graphics.FromImage(Image))
+                {
+                    ImageGraphics.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, ClientArea.Size);
+                }
                 Document.DocumentName = DocumentName;
                 if (PrinterSettings != null)
                 {

@@ -106,12 +106,12 @@ namespace MD.Registration
                 Notice.ShowInTaskbar = false;
                 Notice.TopMost = true;
                 Notice.StartPosition = FormStartPosition.CenterScreen;
-                Notice.ClientSize = new Size(420, 260);
+                Notice.ClientSize = new Size(420, 220);
                 NoticeText.Text = Message;
-                NoticeText.SetBounds(12, 12, 396, 200);
+                NoticeText.SetBounds(12, 12, 396, 160);
                 OK.Text = "OK";
                 OK.DialogResult = DialogResult.OK;
-                OK.SetBounds(332, 224, 76, 26);
+                OK.SetBounds(332, 184, 76, 26);
                 Notice.Controls.Add(NoticeText);
                 Notice.Controls.Add(OK);
                 Notice.AcceptButton = OK;
