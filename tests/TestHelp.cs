@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
@@ -53,6 +54,29 @@ namespace Tests
 				}
 			};
 			Answerer.Start();
+		}
+
+		/// <summary>
+		/// Acts on the next modal window (a dialog or a message box) once it is open, from a timer
+		/// that ticks in that window's own message loop, so a test does not hang on it.
+		/// </summary>
+		internal static void WhenModalOpens(Predicate<Form> match, Action<Form> action)
+		{
+			Timer Poll = new Timer();
+			Poll.Interval = 50;
+			Poll.Tick += (sender, e) =>
+			{
+				foreach (Form OpenForm in Application.OpenForms)
+				{
+					if (OpenForm.Modal && OpenForm.Visible && match(OpenForm))
+					{
+						Poll.Dispose();
+						action(OpenForm);
+						return;
+					}
+				}
+			};
+			Poll.Start();
 		}
 	}
 }
