@@ -66,25 +66,6 @@ namespace Tests
 			Call(Box, "OnKeyDown", new KeyEventArgs(Key));
 		}
 
-		/// <summary>
-		/// Acts on the modal dialog of the given title once it is up.
-		/// </summary>
-		private static Timer WhenDialogShows(string Title, Action<Form> Act)
-		{
-			Timer Wait = new Timer { Interval = 100 };
-			Wait.Tick += (sender, e) =>
-			{
-				Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(Open => Open.Text == Title);
-				if (Dialog != null)
-				{
-					Wait.Stop();
-					Act(Dialog);
-				}
-			};
-			Wait.Start();
-			return Wait;
-		}
-
 		[Fact]
 		public void OkBringsTeamNameAndColourToScoreboard()
 		{
@@ -160,10 +141,8 @@ namespace Tests
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			frmOptions Options = OpenOptions();
 			bool Refused = false;
-			using (WhenDialogShows("Key Not Allowed", Message => { Refused = true; Message.Close(); }))
-			{
-				PressKeyIn(Options.ksHomeScorePlus1, Keys.F2);
-			}
+			TestHelp.WhenModalOpens(Message => Message.Text == "Key Not Allowed", Message => { Refused = true; Message.Close(); });
+			PressKeyIn(Options.ksHomeScorePlus1, Keys.F2);
 			Assert.True(Refused);
 			Assert.Equal(Keys.Insert, Options.ksHomeScorePlus1.KeyCode);
 			PressOk(Options, Board);

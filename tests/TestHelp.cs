@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
@@ -35,25 +34,13 @@ namespace Tests
 			typeof(frmScoreboard).GetMethod("frmScoreboard_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, new object[] { Board, System.EventArgs.Empty });
 			return Board;
 		}
-	
+
 		/// <summary>
 		/// Answers the next message box that comes up, while its modal loop runs, as a user would.
 		/// </summary>
 		internal static void AnswerMessageBox(DialogResult Answer)
 		{
-			Timer Answerer = new Timer { Interval = 100 };
-			Answerer.Tick += (sender, e) =>
-			{
-				foreach (Form OpenForm in new ArrayList(Application.OpenForms))
-				{
-					if (OpenForm.GetType().Name == "MessageBoxForm")
-					{
-						Answerer.Dispose();
-						OpenForm.DialogResult = Answer;
-					}
-				}
-			};
-			Answerer.Start();
+			WhenModalOpens(OpenForm => OpenForm.GetType().Name == "MessageBoxForm", OpenForm => OpenForm.DialogResult = Answer);
 		}
 
 		/// <summary>
