@@ -84,5 +84,44 @@ namespace Tests
 			Assert.Contains("Control Screen", NoticeTitle);
 			Assert.True(MyProject.Forms.frmController.Visible);
 		}
+
+		[Fact]
+		public void CtrlAltShiftRShowsTheUnregisteredNotice()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			string Notice = null;
+			TestHelp.WhenModalOpens(OpenForm => true, OpenForm => { Notice = string.Join(" ", OpenForm.Controls.Cast<Control>().Select(Part => Part.Text)); OpenForm.Close(); });
+			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.R | Keys.Control | Keys.Alt | Keys.Shift));
+			Assert.Contains("not registered", Notice);
+		}
+
+		/// <summary>
+		/// The print goes to the printer that the print dialog chose, here with its print to file
+		/// ticked, so the page can be read back: one landscape page.
+		/// </summary>
+		[Fact]
+		public void PrintButtonPrintsTheShownPageAsOneLandscapePage()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			string Printed = Path.Combine(Path.GetTempPath(), "options-page.ps");
+			File.Delete(Printed);
+			TestHelp.WhenModalOpens(OpenForm => OpenForm is frmOptions, OpenForm =>
+			{
+				frmOptions Options = (frmOptions)OpenForm;
+				Options.PrintDialog1.PrinterSettings.PrintToFile = true;
+				Options.PrintDialog1.PrinterSettings.PrintFileName = Printed;
+				TestHelp.WhenModalOpens(PrintWindow => PrintWindow != Options, PrintWindow => PrintWindow.DialogResult = DialogResult.OK);
+				Options.btnPrintForm.PerformClick();
+				Options.btnCancel.PerformClick();
+			});
+			Board.ShowOptions();
+
+			string PostScript = File.ReadAllText(Printed);
+			Assert.Contains("%%Pages: 1", PostScript);
+			System.Text.RegularExpressions.Match Media = System.Text.RegularExpressions.Regex.Match(PostScript, "%%DocumentMedia: (\\d+)x(\\d+)mm");
+			Assert.True(int.Parse(Media.Groups[1].Value) > int.Parse(Media.Groups[2].Value));
+		}
 	}
 }
