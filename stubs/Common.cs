@@ -269,6 +269,9 @@ namespace MD.Common
         {
             m_KeyName = "Software\\" + programName + "\\" + windowName;
             m_Form = form;
+            // The forms save their place in FormClosed, which Mono's Application.Exit does not
+            // raise: it disposes them. The place is saved when the form is disposed, too.
+            m_Form.Disposed += (sender, e) => Save();
         }
 
         public void Save()
