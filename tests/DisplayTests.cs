@@ -66,7 +66,7 @@ namespace Tests
 			Rectangle Place = new Rectangle(40, 30, 800, 450);
 			Board.WindowState = FormWindowState.Normal;
 			Board.Bounds = Place;
-			Invoke(Board, "frmScoreboard_FormClosed", Board, new FormClosedEventArgs(CloseReason.UserClosing));
+			// The program's exit under Mono disposes the window without raising FormClosed.
 			Board.Dispose();
 			modScoreboard.SBOptions = new MD.Options.OptionStore();
 			Board = TestHelp.LoadScoreboard();
