@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
@@ -17,14 +16,14 @@ namespace Tests
 	{
 		internal static void Click(string HandlerName)
 		{
-			typeof(frmController).GetMethod(HandlerName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(MyProject.Forms.frmController, new object[] { null, EventArgs.Empty });
+			TestHelp.Call(MyProject.Forms.frmController, HandlerName, null, EventArgs.Empty);
 		}
 
 		internal static void Type(Control Display, params Keys[] KeyCodes)
 		{
 			foreach (Keys KeyCode in KeyCodes)
 			{
-				typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Display, new object[] { new KeyEventArgs(KeyCode) });
+				TestHelp.Call(Display, "OnKeyDown", new KeyEventArgs(KeyCode));
 			}
 		}
 	}
@@ -41,7 +40,7 @@ namespace Tests
 		/// </summary>
 		private static void Tick(frmScoreboard Board)
 		{
-			typeof(frmScoreboard).GetMethod("tmrClocks_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, new object[] { Board, EventArgs.Empty });
+			TestHelp.Call(Board, "tmrClocks_Tick", Board, EventArgs.Empty);
 		}
 
 		private static void SetPeriodTime(TimeSpan Time)

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
 using Bumper_Car_Ball_Scoreboard_Pro.My;
@@ -15,11 +14,6 @@ namespace Tests
 	/// </summary>
 	public class DisplayTests
 	{
-		private static void Invoke(object target, string methodName, params object[] arguments)
-		{
-			target.GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, arguments);
-		}
-
 		[Fact]
 		public void ClickedScoreOnControlScreenIsFramedJustBehindIt()
 		{
@@ -30,7 +24,7 @@ namespace Tests
 			try
 			{
 				LEDNumber Score = Controller.lednScoreVisitor;
-				Invoke(Score, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+				TestHelp.Call(Score, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
 				Application.DoEvents();
 				Control Frame = Controller.MyHighlight;
 				Assert.True(Score.Focused);
@@ -96,7 +90,7 @@ namespace Tests
 			TestHelp.ResetOptions();
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			modScoreboard.SBOptions.set_DigitType("DigitType", LEDTypeEnum.Font);
-			Invoke(Board, "ApplyOptions");
+			TestHelp.Call(Board, "ApplyOptions");
 			LEDNumber[] Displays =
 			{
 				Board.lednScoreHome, Board.lednKeyClock, Board.ledtPeriodTime,

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
 using Bumper_Car_Ball_Scoreboard_Pro.My;
@@ -18,8 +17,8 @@ namespace Tests
 			TestHelp.ResetOptions();
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			modScoreboard.SBOptions.set_Sound("Sound1", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "horn.wav"));
-			typeof(frmScoreboard).GetMethod("ApplyOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, null);
-			PlaySound Sound1 = (PlaySound)typeof(frmScoreboard).GetField("psSound1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Board);
+			TestHelp.Call(Board, "ApplyOptions");
+			PlaySound Sound1 = TestHelp.Field<PlaySound>(Board, "psSound1");
 
 			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.F5));
 			Assert.True(Sound1.IsLooping);
@@ -76,7 +75,7 @@ namespace Tests
 				frmOptions Options = (frmOptions)OpenForm;
 				TestHelp.WhenModalOpens(Notice => Notice != Options, Notice => { NoticeTitle = Notice.Text; Notice.Close(); });
 				Options.chkShowControlScreen.Checked = true;
-				typeof(frmOptions).GetMethod("chkShowControlScreen_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Options, new object[] { Options.chkShowControlScreen, EventArgs.Empty });
+				TestHelp.Call(Options, "chkShowControlScreen_Click", Options.chkShowControlScreen, EventArgs.Empty);
 				Options.btnOk.PerformClick();
 			});
 			Board.ShowOptions();

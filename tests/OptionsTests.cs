@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
 using Bumper_Car_Ball_Scoreboard_Pro.My;
@@ -15,8 +14,6 @@ namespace Tests
 	/// </summary>
 	public class OptionsTests
 	{
-		private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
-
 		/// <summary>
 		/// Shown without ShowDialog, so its Load runs and Close raises FormClosed as in the program.
 		/// </summary>
@@ -32,23 +29,8 @@ namespace Tests
 		/// </summary>
 		private static void PressOk(frmOptions Options, frmScoreboard Board)
 		{
-			Call(Options, "btnOk_Click", Options, EventArgs.Empty);
-			Call(Board, "ApplyOptions");
-		}
-
-		private static object Call(object Target, string Method, params object[] Arguments)
-		{
-			Type OnType = Target.GetType();
-			while (OnType.GetMethod(Method, Hidden) == null)
-			{
-				OnType = OnType.BaseType;
-			}
-			return OnType.GetMethod(Method, Hidden).Invoke(Target, Arguments);
-		}
-
-		private static T Field<T>(object Target, string Name)
-		{
-			return (T)Target.GetType().GetField(Name, Hidden).GetValue(Target);
+			TestHelp.Call(Options, "btnOk_Click", Options, EventArgs.Empty);
+			TestHelp.Call(Board, "ApplyOptions");
 		}
 
 		private static T Inner<T>(Control Select) where T : Control
@@ -62,8 +44,8 @@ namespace Tests
 		private static void PressKeyIn(MD.Options.KeySelect Select, Keys Key)
 		{
 			TextBox Box = Inner<TextBox>(Select);
-			Call(Box, "OnClick", EventArgs.Empty);
-			Call(Box, "OnKeyDown", new KeyEventArgs(Key));
+			TestHelp.Call(Box, "OnClick", EventArgs.Empty);
+			TestHelp.Call(Box, "OnKeyDown", new KeyEventArgs(Key));
 		}
 
 		[Fact]
@@ -74,7 +56,7 @@ namespace Tests
 			frmOptions Options = OpenOptions();
 			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
 			// A colour chosen on the colour page is in the dialog's own store.
-			Field<MD.Options.OptionStore>(Options, "PageOptionStore").set_Color("TeamNameHome", System.Drawing.Color.Purple);
+			TestHelp.Field<MD.Options.OptionStore>(Options, "PageOptionStore").set_Color("TeamNameHome", System.Drawing.Color.Purple);
 			PressOk(Options, Board);
 			Assert.Equal("TIGERS", Board.lblTeamNameHome.Text);
 			Assert.Equal("TIGERS", MyProject.Forms.frmController.lblTeamNameHome.Text);
@@ -110,7 +92,7 @@ namespace Tests
 			frmOptions Options = OpenOptions();
 			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
 			PressKeyIn(Options.ksNewGame, Keys.A);
-			Call(Options, "btnCancel_Click", Options, EventArgs.Empty);
+			TestHelp.Call(Options, "btnCancel_Click", Options, EventArgs.Empty);
 			Assert.Equal("RED", modScoreboard.SBOptions.get_Text("TeamNameHome"));
 			Assert.Equal(Keys.N, modScoreboard.SBOptions["NewGame"]);
 			Options = OpenOptions();
@@ -160,8 +142,8 @@ namespace Tests
 			modScoreboard.SBOptions.set_Text("TeamNameHome", "TIGERS");
 			modScoreboard.SBOptions.set_Color("TeamNameHome", System.Drawing.Color.Blue);
 			frmOptions Options = OpenOptions();
-			Field<MD.Options.TextTransfer>(Options, "TextT").LoadFromDefaults("");
-			Field<MD.Options.ColorTransfer>(Options, "ColorT").LoadFromDefaults("");
+			TestHelp.Field<MD.Options.TextTransfer>(Options, "TextT").LoadFromDefaults("");
+			TestHelp.Field<MD.Options.ColorTransfer>(Options, "ColorT").LoadFromDefaults("");
 			Assert.Equal("RED", Options.tsTeamNameHome.Text);
 			PressOk(Options, Board);
 			Assert.Equal("RED", Board.lblTeamNameHome.Text);

@@ -31,8 +31,21 @@ namespace Tests
 		internal static frmScoreboard LoadScoreboard()
 		{
 			frmScoreboard Board = MyProject.Forms.frmScoreboard;
-			typeof(frmScoreboard).GetMethod("frmScoreboard_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, new object[] { Board, System.EventArgs.Empty });
+			Call(Board, "frmScoreboard_Load", Board, EventArgs.Empty);
 			return Board;
+		}
+
+		/// <summary>
+		/// Calls a method of the program's that is not open to the tests, as its event would.
+		/// </summary>
+		internal static object Call(object Target, string Method, params object[] Arguments)
+		{
+			return Target.GetType().GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, Arguments);
+		}
+
+		internal static T Field<T>(object Target, string Name)
+		{
+			return (T)Target.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Target);
 		}
 
 		/// <summary>
