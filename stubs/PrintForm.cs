@@ -40,9 +40,15 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
                 // first, so nothing the print dialog left on the screen is copied.
                 form.Refresh();
                 Application.DoEvents();
-                using (Graphics ImageGraphics = Graphics.FromImage(Image))
+                // Only the part of the client area that lies on the screen can be copied.
+                Rectangle OnScreen = Rectangle.Intersect(form.RectangleToScreen(ClientArea), Screen.FromControl(form).Bounds);
+                Point ClientOrigin = form.PointToScreen(Point.Empty);
+                if (!OnScreen.IsEmpty)
                 {
-                    ImageGraphics.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, ClientArea.Size);
+                    using (Graphics ImageGraphics = Graphics.FromImage(Image))
+                    {
+                        ImageGraphics.CopyFromScreen(OnScreen.Location, new Point(OnScreen.X - ClientOrigin.X, OnScreen.Y - ClientOrigin.Y), OnScreen.Size);
+                    }
                 }
                 Document.DocumentName = DocumentName;
                 if (PrinterSettings != null)
