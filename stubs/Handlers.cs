@@ -44,19 +44,10 @@ namespace MD.Handlers
         }
 
         /// <summary>
-        /// The arrow keys would move the focus away; they are taken as input by the display.
+        /// The displays take the arrow keys as input themselves (LEDNumber.IsInputKey).
         /// </summary>
-        internal static void Display_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
-        {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
-            {
-                e.IsInputKey = true;
-            }
-        }
-
         internal static void Listen(Control Display, KeyEventHandler Handler)
         {
-            Display.PreviewKeyDown += Display_PreviewKeyDown;
             Display.KeyDown += Handler;
         }
     }

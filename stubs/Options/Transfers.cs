@@ -11,7 +11,7 @@ namespace MD.Options
 {
     /// <summary>
     /// The selectors joined to options of one kind, with how a value is read from and shown in a
-    /// selector.
+    /// selector, and how its user changes are listened to.
     /// </summary>
     internal class SelectJoins<T>
     {
@@ -19,27 +19,25 @@ namespace MD.Options
         private readonly OptionStore.OptionKind m_Kind;
         private readonly Func<T, object> m_Read;
         private readonly Action<T, object> m_Show;
+        private readonly Action<T, EventHandler> m_Listen;
         private readonly List<KeyValuePair<T, string>> m_Joined = new List<KeyValuePair<T, string>>();
 
-        internal SelectJoins(OptionStore store, OptionStore.OptionKind kind, Func<T, object> read, Action<T, object> show)
+        internal SelectJoins(OptionStore store, OptionStore.OptionKind kind, Func<T, object> read, Action<T, object> show, Action<T, EventHandler> listen)
         {
             m_Store = store;
             m_Kind = kind;
             m_Read = read;
             m_Show = show;
-        }
-
-        internal void Add(T select, string name)
-        {
-            m_Joined.Add(new KeyValuePair<T, string>(select, name));
+            m_Listen = listen;
         }
 
         /// <summary>
-        /// A change the user made in the selector goes to the store at once.
+        /// A change the user makes in the selector goes to the store at once.
         /// </summary>
-        internal void Write(T select, string name)
+        internal void Add(T select, string name)
         {
-            m_Store.SetValue(m_Kind, name, m_Read(select));
+            m_Joined.Add(new KeyValuePair<T, string>(select, name));
+            m_Listen(select, (sender, e) => m_Store.SetValue(m_Kind, name, m_Read(select)));
         }
 
         internal object GetDefault(string name)
@@ -77,7 +75,7 @@ namespace MD.Options
         public KeyTransfer(ref OptionStore s)
         {
             m_Store = s;
-            m_Joins = new SelectJoins<KeySelect>(s, OptionStore.OptionKind.Key, c => c.KeyCode, (c, v) => c.KeyCode = (Keys)v);
+            m_Joins = new SelectJoins<KeySelect>(s, OptionStore.OptionKind.Key, c => c.KeyCode, (c, v) => c.KeyCode = (Keys)v, (c, h) => c.ValueChanged += h);
         }
 
         /// <summary>
@@ -85,11 +83,8 @@ namespace MD.Options
         /// </summary>
         public void AddKeySelect(ref KeySelect c, ref string n)
         {
-            KeySelect Select = c;
-            string Name = n;
-            m_Joins.Add(Select, Name);
-            Select.KeyAllowed = m_Store.KeyAllowed;
-            Select.ValueChanged += (sender, e) => m_Joins.Write(Select, Name);
+            m_Joins.Add(c, n);
+            c.KeyAllowed = m_Store.KeyAllowed;
         }
 
         public void LoadFromStore(string s) { m_Joins.LoadFromStore(); }
@@ -102,15 +97,12 @@ namespace MD.Options
 
         public ColorTransfer(ref OptionStore s)
         {
-            m_Joins = new SelectJoins<ColorSelect>(s, OptionStore.OptionKind.Color, c => c.SelectedColor, (c, v) => c.SelectedColor = (Color)v);
+            m_Joins = new SelectJoins<ColorSelect>(s, OptionStore.OptionKind.Color, c => c.SelectedColor, (c, v) => c.SelectedColor = (Color)v, (c, h) => c.ValueChanged += h);
         }
 
         public void AddColorSelect(ref ColorSelect c, ref string n)
         {
-            ColorSelect Select = c;
-            string Name = n;
-            m_Joins.Add(Select, Name);
-            Select.ValueChanged += (sender, e) => m_Joins.Write(Select, Name);
+            m_Joins.Add(c, n);
         }
 
         public void LoadFromStore(string s) { m_Joins.LoadFromStore(); }
@@ -123,15 +115,12 @@ namespace MD.Options
 
         public TextTransfer(ref OptionStore s)
         {
-            m_Joins = new SelectJoins<TextSelect>(s, OptionStore.OptionKind.Text, c => c.Text, (c, v) => c.Text = (string)v);
+            m_Joins = new SelectJoins<TextSelect>(s, OptionStore.OptionKind.Text, c => c.Text, (c, v) => c.Text = (string)v, (c, h) => c.ValueChanged += h);
         }
 
         public void AddTextSelect(ref TextSelect c, ref string n)
         {
-            TextSelect Select = c;
-            string Name = n;
-            m_Joins.Add(Select, Name);
-            Select.ValueChanged += (sender, e) => m_Joins.Write(Select, Name);
+            m_Joins.Add(c, n);
         }
 
         public void LoadFromStore(string s) { m_Joins.LoadFromStore(); }
@@ -144,7 +133,7 @@ namespace MD.Options
 
         public SoundTransfer(ref OptionStore s)
         {
-            m_Joins = new SelectJoins<SoundSelect>(s, OptionStore.OptionKind.Sound, c => c.Sound, (c, v) => c.Sound = (string)v);
+            m_Joins = new SelectJoins<SoundSelect>(s, OptionStore.OptionKind.Sound, c => c.Sound, (c, v) => c.Sound = (string)v, (c, h) => c.ValueChanged += h);
         }
 
         /// <summary>
@@ -152,11 +141,9 @@ namespace MD.Options
         /// </summary>
         public void AddSoundSelect(ref SoundSelect c, ref string n)
         {
-            SoundSelect Select = c;
             string Name = n;
-            m_Joins.Add(Select, Name);
-            Select.DefaultSound = () => (string)m_Joins.GetDefault(Name);
-            Select.ValueChanged += (sender, e) => m_Joins.Write(Select, Name);
+            m_Joins.Add(c, Name);
+            c.DefaultSound = () => (string)m_Joins.GetDefault(Name);
         }
 
         public void LoadFromStore(string s) { m_Joins.LoadFromStore(); }
@@ -169,15 +156,12 @@ namespace MD.Options
 
         public TimeTransfer(ref OptionStore s)
         {
-            m_Joins = new SelectJoins<TimeSelect>(s, OptionStore.OptionKind.Time, c => c.Time, (c, v) => c.Time = (TimeSpan)v);
+            m_Joins = new SelectJoins<TimeSelect>(s, OptionStore.OptionKind.Time, c => c.Time, (c, v) => c.Time = (TimeSpan)v, (c, h) => c.ValueChanged += h);
         }
 
         public void AddTimeSelect(ref TimeSelect c, ref string n)
         {
-            TimeSelect Select = c;
-            string Name = n;
-            m_Joins.Add(Select, Name);
-            Select.ValueChanged += (sender, e) => m_Joins.Write(Select, Name);
+            m_Joins.Add(c, n);
         }
 
         public void LoadFromStore(string s) { m_Joins.LoadFromStore(); }
