@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Bumper_Car_Ball_Scoreboard_Pro;
@@ -67,6 +68,19 @@ namespace Tests
 			Assert.False(Board.hPeriodTime.Running);
 			Assert.Equal(TimeSpan.Zero, Board.hPeriodTime.Time);
 			Assert.Equal("00.0", Board.ledtPeriodTime.Text);
+		}
+
+		[Fact]
+		public void PeriodSetTakesATimeTypedWithoutEnter()
+		{
+			TestHelp.ResetOptions();
+			frmScoreboard Board = TestHelp.LoadScoreboard();
+			Control.ControlCollection Boxes = MyProject.Forms.frmController.tsPeriodTime.Controls;
+			Boxes.OfType<NumericUpDown>().ElementAt(1).Text = "2";
+			Boxes.OfType<NumericUpDown>().ElementAt(2).Text = "5";
+			ControlScreen.Click("btnPeriodSet_Click");
+			Assert.Equal("02:05", Board.ledtPeriodTime.Text);
+			Assert.Equal("02:05", MyProject.Forms.frmController.ledtPeriodTime.Text);
 		}
 
 		[Fact]

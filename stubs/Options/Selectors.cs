@@ -246,8 +246,17 @@ namespace MD.Options
     /// </summary>
     public class TimeSelect : UserControl
     {
+        /// <summary>
+        /// Under Mono a box keeps its old Value while its text is being typed, until Enter; Shown
+        /// takes the typed text first.
+        /// </summary>
+        private class TimeBox : NumericUpDown
+        {
+            public decimal Shown { get { ValidateEditText(); return Value; } }
+        }
+
         private readonly Label m_Label = new Label { TextAlign = ContentAlignment.MiddleLeft };
-        private readonly NumericUpDown[] m_Boxes = { new NumericUpDown(), new NumericUpDown(), new NumericUpDown() };
+        private readonly TimeBox[] m_Boxes = { new TimeBox(), new TimeBox(), new TimeBox() };
         private readonly long[] m_BoxWidths = { 40, 40, 40 };
         private readonly Label[] m_Separators = { new Label { Text = ":", TextAlign = ContentAlignment.MiddleCenter }, new Label { Text = ":", TextAlign = ContentAlignment.MiddleCenter } };
         private long m_LabelWidth = 100;
@@ -292,7 +301,7 @@ namespace MD.Options
 
         public TimeSpan Time
         {
-            get { return new TimeSpan((int)m_Boxes[0].Value, (int)m_Boxes[1].Value, (int)m_Boxes[2].Value); }
+            get { return new TimeSpan((int)m_Boxes[0].Shown, (int)m_Boxes[1].Shown, (int)m_Boxes[2].Shown); }
             set
             {
                 long Rest = (long)value.TotalSeconds;
