@@ -75,9 +75,10 @@ namespace Tests
 		{
 			TestHelp.ResetOptions();
 			frmScoreboard Board = TestHelp.LoadScoreboard();
+			// The minutes and seconds boxes, typed into as a user types: in their text boxes.
 			Control.ControlCollection Boxes = MyProject.Forms.frmController.tsPeriodTime.Controls;
-			Boxes.OfType<NumericUpDown>().ElementAt(1).Text = "2";
-			Boxes.OfType<NumericUpDown>().ElementAt(2).Text = "5";
+			Boxes.OfType<NumericUpDown>().ElementAt(1).Controls.OfType<TextBox>().Single().Text = "2";
+			Boxes.OfType<NumericUpDown>().ElementAt(2).Controls.OfType<TextBox>().Single().Text = "5";
 			ControlScreen.Click("btnPeriodSet_Click");
 			Assert.Equal("02:05", Board.ledtPeriodTime.Text);
 			Assert.Equal("02:05", MyProject.Forms.frmController.ledtPeriodTime.Text);

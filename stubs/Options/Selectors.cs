@@ -247,12 +247,13 @@ namespace MD.Options
     public class TimeSelect : UserControl
     {
         /// <summary>
-        /// Under Mono a box keeps its old Value while its text is being typed, until Enter; Shown
-        /// takes the typed text first.
+        /// Under Mono, showing a value whose text the box already holds leaves ChangingText set,
+        /// so the next typing is not taken as an edit and Value keeps the old number. It is
+        /// cleared once the value is shown.
         /// </summary>
         private class TimeBox : NumericUpDown
         {
-            public decimal Shown { get { ValidateEditText(); return Value; } }
+            protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
         }
 
         private readonly Label m_Label = new Label { TextAlign = ContentAlignment.MiddleLeft };
@@ -301,7 +302,7 @@ namespace MD.Options
 
         public TimeSpan Time
         {
-            get { return new TimeSpan((int)m_Boxes[0].Shown, (int)m_Boxes[1].Shown, (int)m_Boxes[2].Shown); }
+            get { return new TimeSpan((int)m_Boxes[0].Value, (int)m_Boxes[1].Value, (int)m_Boxes[2].Value); }
             set
             {
                 long Rest = (long)value.TotalSeconds;
