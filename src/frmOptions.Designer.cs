@@ -240,7 +240,7 @@ namespace Bumper_Car_Ball_Scoreboard_Pro
 			csTeamNameHome = new MD.Options.ColorSelect();
 			csNumberBackground = new MD.Options.ColorSelect();
 			Label2 = new System.Windows.Forms.Label();
-			udSelectedThickness = new System.Windows.Forms.NumericUpDown();
+			udSelectedThickness = new ThicknessBox();
 			csSelectedElement = new MD.Options.ColorSelect();
 			csFormBackground = new MD.Options.ColorSelect();
 			TabPage1 = new System.Windows.Forms.TabPage();

@@ -7,6 +7,15 @@ namespace Bumper_Car_Ball_Scoreboard_Pro
 {
 	public partial class frmOptions
 	{
+		/// <summary>
+		/// Under Mono, showing a value whose text the box already holds leaves ChangingText set, so
+		/// the next typing is not taken as an edit and Value keeps the old number. It is cleared once
+		/// the value is shown.
+		/// </summary>
+		private class ThicknessBox : NumericUpDown
+		{
+			protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
+		}
 		private void TabPage1_Click(object sender, EventArgs e)
 		{
 		}

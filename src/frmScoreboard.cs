@@ -92,7 +92,7 @@ namespace Bumper_Car_Ball_Scoreboard_Pro
 	{
 		if (CanStartStopPeriodClock())
 		{
-			hPeriodTime.Running = ! hPeriodTime.Running;
+			PeriodClockSetRunning(! hPeriodTime.Running);
 		}
 	}
 
@@ -514,8 +514,9 @@ namespace Bumper_Car_Ball_Scoreboard_Pro
 
 	/// <summary>
 	/// This method refuses to start a clock that is already at its end: zero when counting down,
-	/// CountUpToTime when counting up. Otherwise the tick handler would stop it again at once. It
-	/// returns false when the clock was not changed.
+	/// CountUpToTime when counting up. Otherwise it would stand running at its end, as the tick
+	/// handler stops it only on the tick that reaches the end. It returns false when the clock was
+	/// not changed.
 	/// </summary>
 	internal bool PeriodClockSetRunning(bool NewRunning)
 	{
@@ -738,6 +739,7 @@ namespace Bumper_Car_Ball_Scoreboard_Pro
         {
             ShowMode = ShowModeEnum.Period;
             hPeriodTime.Enabled = true;
+            UpdateControlScreenInterface();
         }
         PeriodClockReset();
         hScoreH.Value = Conversions.ToString(0);

@@ -203,6 +203,12 @@ namespace MD.Common
         {
             m_WrapText = b;
             m_Labels = labels;
+            // The fonts are fitted at once, and again whenever a label's text changes.
+            foreach (Label OneLabel in labels)
+            {
+                OneLabel.TextChanged += (sender, e) => RefreshFont();
+            }
+            RefreshFont();
         }
 
         public void RefreshFont()
@@ -306,7 +312,9 @@ namespace MD.Common
                 m_Form.StartPosition = FormStartPosition.Manual;
                 m_Form.WindowState = FormWindowState.Normal;
                 m_Form.Bounds = new Rectangle((int)Key.GetValue("Left", 0), (int)Key.GetValue("Top", 0), (int)Key.GetValue("Width"), (int)Key.GetValue("Height"));
-                m_Form.WindowState = (FormWindowState)(int)Key.GetValue("WindowState", 0);
+                // A window closed minimised comes back in its place rather than out of sight.
+                FormWindowState Saved = (FormWindowState)(int)Key.GetValue("WindowState", 0);
+                m_Form.WindowState = Saved == FormWindowState.Minimized ? FormWindowState.Normal : Saved;
                 if ((int)Key.GetValue("FullScreen", 0) == 1)
                 {
                     FlipFullScreen();

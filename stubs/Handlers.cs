@@ -146,6 +146,10 @@ namespace MD.Handlers
         private readonly TimeKeeper m_Keeper;
         private TimeSpan m_CountUpToTime;
         private readonly List<LEDTime> m_Displays = new List<LEDTime>();
+        // The four digits mmss typed last and the time they gave, so that typing goes on from the
+        // digits even where seconds of 60 or more were carried into the minutes.
+        private long m_TypedDigits;
+        private TimeSpan m_TypedTime = TimeSpan.MinValue;
 
         /// <summary>
         /// The period clock passes false (it is never empty) and 2 parts, minutes and seconds,
@@ -318,18 +322,21 @@ namespace MD.Handlers
             int Digit = TypingKeys.Digit(e.KeyCode);
             if (TypingKeys.IsUp(e.KeyCode))
             {
-                Time = TimeSpan.FromSeconds(Seconds + 1);
+                Time += TimeSpan.FromSeconds(1);
             }
             else if (TypingKeys.IsDown(e.KeyCode))
             {
-                Time = TimeSpan.FromSeconds(Math.Max(0, Seconds - 1));
+                Time = Time > TimeSpan.FromSeconds(1) ? Time - TimeSpan.FromSeconds(1) : TimeSpan.Zero;
             }
             else if (Digit >= 0)
             {
                 // The four digits mmss move one to the left and the new digit comes in on the
                 // right.
-                long Digits = (Seconds / 60 * 100 + Seconds % 60) * 10 % 10000 + Digit;
+                long Shown = Time == m_TypedTime ? m_TypedDigits : Seconds / 60 * 100 + Seconds % 60;
+                long Digits = Shown * 10 % 10000 + Digit;
                 Time = TimeSpan.FromSeconds(Digits / 100 * 60 + Digits % 100);
+                m_TypedDigits = Digits;
+                m_TypedTime = Time;
             }
             else
             {
@@ -495,9 +502,11 @@ namespace MD.Handlers
             }
             else if (Digit >= 0)
             {
-                // The digit comes in on the right and the leftmost digit drops off.
+                // The digit comes in on the right and the leftmost digit drops off; where that
+                // passes the largest time, the digit starts a new number.
                 long Room = (long)Math.Pow(10, ((long)m_MaxTime.TotalSeconds).ToString().Length);
-                Time = TimeSpan.FromSeconds((Seconds() * 10 + Digit) % Room);
+                long Typed = (Seconds() * 10 + Digit) % Room;
+                Time = TimeSpan.FromSeconds(Typed > m_MaxTime.TotalSeconds ? Digit : Typed);
             }
             else
             {

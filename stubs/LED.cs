@@ -341,7 +341,9 @@ namespace MD.LED
                 int Count = DigitCount(m_Parts[Part]);
                 if (Part - Offset >= 0)
                 {
-                    DrawGroup(g, Groups[Part - Offset], Count, X, Width);
+                    // Tenths after a point stand next to it, on the left of their group.
+                    string Group = Groups[Part - Offset];
+                    DrawGroup(g, Part - Offset > 0 && Separators[Part - Offset - 1] == '.' ? Group.PadRight(Count) : Group, Count, X, Width);
                 }
                 X += Count * Width + (Count - 1) * Spacing;
                 if (Part < PartCount - 1)

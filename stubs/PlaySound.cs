@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Media;
+using System.Text;
 using System.Threading;
 
 namespace MD.Common
@@ -76,7 +77,8 @@ namespace MD.Common
 
         /// <summary>
         /// A player loaded with the sound at SoundLocation; null when there is none, or when the
-        /// file is missing or cannot be read.
+        /// file is missing, cannot be read or is not a wave sound (Mono's player returns at once
+        /// from such a file without a word, so a loop of it would spin).
         /// </summary>
         private SoundPlayer Load()
         {
@@ -86,6 +88,14 @@ namespace MD.Common
             }
             try
             {
+                byte[] Header = new byte[12];
+                using (FileStream Sound = File.OpenRead(SoundLocation))
+                {
+                    if (Sound.Read(Header, 0, 12) < 12 || Encoding.ASCII.GetString(Header, 0, 4) != "RIFF" || Encoding.ASCII.GetString(Header, 8, 4) != "WAVE")
+                    {
+                        return null;
+                    }
+                }
                 SoundPlayer Player = new SoundPlayer(SoundLocation);
                 Player.Load();
                 return Player;

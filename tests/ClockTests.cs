@@ -68,6 +68,10 @@ namespace Tests
 			Assert.False(Board.hPeriodTime.Running);
 			Assert.Equal(TimeSpan.Zero, Board.hPeriodTime.Time);
 			Assert.Equal("00.0", Board.ledtPeriodTime.Text);
+			// A clock at its end does not start again.
+			Key(Board, Keys.S);
+			Tick(Board);
+			Assert.False(Board.hPeriodTime.Running);
 		}
 
 		[Fact]
@@ -193,6 +197,12 @@ namespace Tests
 			Key(Board, Keys.C);
 			Tick(Board);
 			Assert.Equal("30:00", Board.ledtPeriodTime.Text);
+			// A new game from the time of day gives the period buttons back.
+			Key(Board, Keys.C);
+			modScoreboard.SBOptions.set_Text("ConfirmNewGame", "0");
+			Key(Board, Keys.N);
+			Assert.True(MyProject.Forms.frmController.btnPeriodStartStop.Enabled);
+			Assert.True(MyProject.Forms.frmController.btnPeriodSet.Enabled);
 		}
 
 		[Fact]
@@ -231,6 +241,13 @@ namespace Tests
 			ControlScreen.Type(Controller.ledtPeriodTime, Keys.D1, Keys.NumPad2, Keys.D0, Keys.D0, Keys.Down);
 			Assert.Equal("11:59", Board.ledtPeriodTime.Text);
 			Assert.Equal(new TimeSpan(0, 11, 59), modScoreboard.SBOptions.get_Time("LastPeriodTime"));
+			ControlScreen.Type(Controller.ledtPeriodTime, Keys.D0, Keys.D7, Keys.D4, Keys.D5);
+			Assert.Equal("07:45", Board.ledtPeriodTime.Text);
+			Board.hPeriodTime.Time = TimeSpan.FromMilliseconds(45300);
+			ControlScreen.Type(Controller.ledtPeriodTime, Keys.Up);
+			Assert.Equal("46.3", Board.ledtPeriodTime.Text);
+			ControlScreen.Type(Controller.lednPossessionClock, Keys.D1, Keys.D9, Keys.D3, Keys.D0);
+			Assert.Equal("30", Board.lednPossessionClock.Text);
 			ControlScreen.Type(Controller.lednPossessionClock, Keys.D2, Keys.D0);
 			Assert.Equal("20", Board.lednPossessionClock.Text);
 			ControlScreen.Type(Controller.lednPossessionClock, Keys.Back);

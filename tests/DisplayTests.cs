@@ -66,6 +66,13 @@ namespace Tests
 			Board = TestHelp.LoadScoreboard();
 			Assert.Equal(Place, Board.Bounds);
 			Assert.Equal(FormWindowState.Normal, Board.WindowState);
+			// A window closed minimised comes back in its place, not minimised.
+			Board.WindowState = FormWindowState.Minimized;
+			Board.Dispose();
+			modScoreboard.SBOptions = new MD.Options.OptionStore();
+			Board = TestHelp.LoadScoreboard();
+			Assert.Equal(FormWindowState.Normal, Board.WindowState);
+			Assert.Equal(Place, Board.Bounds);
 		}
 
 		[Fact]

@@ -24,6 +24,11 @@ namespace Tests
 			Assert.True(Sound1.IsLooping);
 			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.F5));
 			Assert.False(Sound1.IsLooping);
+			// A file that is not a wave sound is skipped.
+			modScoreboard.SBOptions.set_Sound("Sound1", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bumper Car Ball Scoreboard Pro.rtf"));
+			TestHelp.Call(Board, "ApplyOptions");
+			Board.frmScoreboard_KeyDown(Board, new KeyEventArgs(Keys.F5));
+			Assert.False(Sound1.IsLooping);
 		}
 
 		[Fact]

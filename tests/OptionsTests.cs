@@ -54,13 +54,20 @@ namespace Tests
 			TestHelp.ResetOptions();
 			frmScoreboard Board = TestHelp.LoadScoreboard();
 			frmOptions Options = OpenOptions();
-			Inner<TextBox>(Options.tsTeamNameHome).Text = "TIGERS";
+			Inner<TextBox>(Options.tsTeamNameHome).Text = "THUNDERBOLTS";
 			// A colour chosen on the colour page is in the dialog's own store.
 			TestHelp.Field<MD.Options.OptionStore>(Options, "PageOptionStore").set_Color("TeamNameHome", System.Drawing.Color.Purple);
+			// The frame thickness typed into its box, which then loses the focus to OK.
+			Inner<TextBox>(Options.udSelectedThickness).Text = "3";
+			TestHelp.Call(Inner<TextBox>(Options.udSelectedThickness), "OnLostFocus", EventArgs.Empty);
 			PressOk(Options, Board);
-			Assert.Equal("TIGERS", Board.lblTeamNameHome.Text);
-			Assert.Equal("TIGERS", MyProject.Forms.frmController.lblTeamNameHome.Text);
+			Assert.Equal("THUNDERBOLTS", Board.lblTeamNameHome.Text);
+			Assert.Equal("THUNDERBOLTS", MyProject.Forms.frmController.lblTeamNameHome.Text);
 			Assert.Equal(System.Drawing.Color.Purple.ToArgb(), Board.lblTeamNameHome.ForeColor.ToArgb());
+			Assert.Equal(3L, Board.MyHighlight.Thickness);
+			// The longer name is fitted to its label.
+			Label Name = Board.lblTeamNameHome;
+			Assert.True(TextRenderer.MeasureText(Name.Text, Name.Font).Width <= Name.ClientSize.Width);
 		}
 
 		[Fact]
